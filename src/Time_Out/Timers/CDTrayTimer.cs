@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using Time_Out.TunerParams;
 
 namespace Time_Out.Timers
 {

@@ -1,7 +1,6 @@
 using System.Linq;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using Time_Out.TunerParams;
 
 namespace Time_Out.Timers
 {
