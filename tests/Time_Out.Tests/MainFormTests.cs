@@ -26,8 +26,7 @@ namespace Time_Out.Tests
                 itemActivate.Invoke(list, new object[] { EventArgs.Empty });
                 itemActivate.Invoke(list, new object[] { EventArgs.Empty });
 
-                TimerForm form = Application.OpenForms.OfType<TimerForm>().Single();
-                Assert.Same(BaseTimer.LockTimer, form.Timer);
+                TimerForm form = Assert.Single(Application.OpenForms.OfType<TimerForm>(), open => open.Timer == BaseTimer.LockTimer);
                 form.Close();
             }
         }

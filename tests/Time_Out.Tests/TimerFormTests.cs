@@ -39,8 +39,9 @@ namespace Time_Out.Tests
             return timer;
         }
 
-        internal static TimerForm FormOf(BaseTimer timer)
+        private static TimerForm ShowFormOf(BaseTimer timer)
         {
+            timer.ShowForm();
             return Application.OpenForms.OfType<TimerForm>().Single(form => form.Timer == timer);
         }
 
@@ -63,8 +64,7 @@ namespace Time_Out.Tests
         public void StartedTimerWarnsThenRunsItsCommandOnce()
         {
             BaseTimer timer = CountingTimer(2);
-            timer.ShowForm();
-            TimerForm form = FormOf(timer);
+            TimerForm form = ShowFormOf(timer);
             Label status = Find<Label>(form, "statusLabel");
             status.TextChanged += (sender, e) => { if (_runs == 0) _statusesBeforeRun += status.Text + "|"; };
             Find<Button>(form, "startButton").PerformClick();
@@ -83,8 +83,7 @@ namespace Time_Out.Tests
         public void StopBeforeTheTimeMeansTheCommandNeverRuns()
         {
             BaseTimer timer = CountingTimer(1);
-            timer.ShowForm();
-            TimerForm form = FormOf(timer);
+            TimerForm form = ShowFormOf(timer);
             Find<Button>(form, "startButton").PerformClick();
             Find<Button>(form, "stopButton").PerformClick();
 
@@ -99,8 +98,8 @@ namespace Time_Out.Tests
         public void ClosingTheFormStopsItsTimerAndANewFormRunsIt()
         {
             BaseTimer timer = CountingTimer(1);
-            timer.ShowForm();
-            TimerForm first = FormOf(timer);
+            TimerForm first = ShowFormOf(timer);
+            Label firstStatus = Find<Label>(first, "statusLabel");
             Find<Button>(first, "startButton").PerformClick();
             first.Close();
             Assert.False(timer.IsRunning);
@@ -108,10 +107,10 @@ namespace Time_Out.Tests
             Assert.Equal(0, _runs);
 
             timer.Time = DateTime.Now.AddSeconds(1);
-            timer.ShowForm();
-            TimerForm second = FormOf(timer);
+            TimerForm second = ShowFormOf(timer);
             Assert.NotSame(first, second);
             Find<Button>(second, "startButton").PerformClick();
+            Assert.Equal("Stopped", firstStatus.Text);
             Pump(4, () => _runs > 0);
             Pump(1.5, () => _runs > 1);
             second.Close();
