@@ -22,16 +22,14 @@ namespace Time_Out.Timers
 
         private void Open()
         {
-            string temporary = null;
             // No reply is read back: the return string is null and 127 is only the stated buffer
             // length.
-            mciSendStringA(@"set CDAudio door open", temporary, 127, 0);
+            mciSendStringA(@"set CDAudio door open", null, 127, 0);
         }
 
         private void Close()
         {
-            string temporary = null;
-            mciSendStringA(@"set CDAudio door closed", temporary, 127, 0);
+            mciSendStringA(@"set CDAudio door closed", null, 127, 0);
         }
     }
 }
