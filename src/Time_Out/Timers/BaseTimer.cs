@@ -356,8 +356,7 @@ namespace Time_Out.Timers
                     };
                     commands.Add(openProcessCommand);
                     _ieTimer.SelectedCommand = openProcessCommand;
-                    CloseProcessCommand closeProcessCommand = new CloseProcessCommand() { ProcessName = "IEXPLORE" };
-                    commands.Add(closeProcessCommand);
+                    commands.Add(new CloseProcessCommand { ProcessName = "IEXPLORE" });
                 }
                 return _ieTimer;
             }
@@ -385,8 +384,7 @@ namespace Time_Out.Timers
                     };
                     commands.Add(openProcessCommand);
                     _firefoxTimer.SelectedCommand = openProcessCommand;
-                    CloseProcessCommand closeProcessCommand = new CloseProcessCommand { ProcessName = "FIREFOX" };
-                    commands.Add(closeProcessCommand);
+                    commands.Add(new CloseProcessCommand { ProcessName = "FIREFOX" });
                 }
                 return _firefoxTimer;
             }
@@ -414,11 +412,7 @@ namespace Time_Out.Timers
                     };
                     commands.Add(openProcessCommand);
                     _safariTimer.SelectedCommand = openProcessCommand;
-                    CloseProcessCommand closeProcessCommand = new CloseProcessCommand
-                    {
-                        ProcessName = "SAFARI"
-                    };
-                    commands.Add(closeProcessCommand);
+                    commands.Add(new CloseProcessCommand { ProcessName = "SAFARI" });
                 }
                 return _safariTimer;
             }
@@ -443,9 +437,7 @@ namespace Time_Out.Timers
                     openProcessCommand.FileName = "chrome.exe";
                     commands.Add(openProcessCommand);
                     _chromeTimer.SelectedCommand = openProcessCommand;
-                    CloseProcessCommand closeProcessCommand = new CloseProcessCommand();
-                    closeProcessCommand.ProcessName = "CHROME";
-                    commands.Add(closeProcessCommand);
+                    commands.Add(new CloseProcessCommand { ProcessName = "CHROME" });
                 }
                 return _chromeTimer;
             }
@@ -473,9 +465,7 @@ namespace Time_Out.Timers
                     openProcessCommand.FileName = @"C:\Program Files\Opera\opera.exe";
                     commands.Add(openProcessCommand);
                     _operaTimer.SelectedCommand = openProcessCommand;
-                    CloseProcessCommand closeProcessCommand = new CloseProcessCommand();
-                    closeProcessCommand.ProcessName = "OPERA";
-                    commands.Add(closeProcessCommand);
+                    commands.Add(new CloseProcessCommand { ProcessName = "OPERA" });
                 }
                 return _operaTimer;
             }
@@ -501,9 +491,7 @@ namespace Time_Out.Timers
                     openProcessCommand.FileName = "msnmsgr.exe";
                     commands.Add(openProcessCommand);
                     _msnTimer.SelectedCommand = openProcessCommand;
-                    CloseProcessCommand closeProcessCommand = new CloseProcessCommand();
-                    closeProcessCommand.ProcessName = "MSNMSGR";
-                    commands.Add(closeProcessCommand);
+                    commands.Add(new CloseProcessCommand { ProcessName = "MSNMSGR" });
                 }
                 return _msnTimer;
             }
@@ -668,8 +656,7 @@ namespace Time_Out.Timers
                     OpenProcessCommand openProcessCommand = new OpenProcessCommand{FileName = "Wmplayer.exe"};
                     commands.Add(openProcessCommand);
                     _wmpTimer.SelectedCommand = openProcessCommand;
-                    CloseProcessCommand closeProcessCommand = new CloseProcessCommand { ProcessName = "WMPLAYER" };
-                    commands.Add(closeProcessCommand);
+                    commands.Add(new CloseProcessCommand { ProcessName = "WMPLAYER" });
                 }
                 return _wmpTimer;
             }
@@ -750,8 +737,7 @@ namespace Time_Out.Timers
                     OpenProcessCommand openProcessCommand = new OpenProcessCommand { FileName = "Zune.exe" };
                     commands.Add(openProcessCommand);
                     _zuneTimer.SelectedCommand = openProcessCommand;
-                    CloseProcessCommand closeProcessCommand = new CloseProcessCommand { ProcessName = "ZUNE" };
-                    commands.Add(closeProcessCommand);
+                    commands.Add(new CloseProcessCommand { ProcessName = "ZUNE" });
                 }
                 return _zuneTimer;
             }
@@ -1290,13 +1276,9 @@ namespace Time_Out.Timers
                      commands.Add(cmd);
                      _searchTimer.SelectedCommand = cmd;
 
-                    // Reassigning cmd leaves the list alone. The Google command already added
-                    // stays in it as a separate object.
-                    cmd = new OpenProcessCommand { Name = "Ask", FileName = "http://uk.ask.com/" };
-                    commands.Add(cmd);
+                    commands.Add(new OpenProcessCommand { Name = "Ask", FileName = "http://uk.ask.com/" });
 
-                    cmd = new OpenProcessCommand { Name = "Bing", FileName = "http://www.bing.com/" };
-                    commands.Add(cmd);
+                    commands.Add(new OpenProcessCommand { Name = "Bing", FileName = "http://www.bing.com/" });
                 }
                 return _searchTimer;
             }
